@@ -6,6 +6,83 @@ namespace CTDT_DM_NhomMonHoc.MimeNexTableAdapters {
         ", Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class NNTH_NHOMNGUOIDUNGTableAdapter : global::System.ComponentModel.Component {
+        
+        private static readonly string[] _columns = new string[] {
+                "MANHOM", "TENNHOM", "GHICHU", "PhanQuyen", "SaoLuu", "PhucHoi", "DuLieuGoc", "KhoaHoc_them", "KhoaHoc_xoa", "KhoaHoc_in",
+                "KhoaHoc_xuat", "KhoaHoc_nhap", "Lop_them", "Lop_xoa", "Lop_in", "Lop_xuat", "Lop_nhap", "DotThi_them", "DotThi_xoa", "DotThi_in",
+                "DotThi_xuat", "DotThi_nhap", "GiaoVien_them", "GiaoVien_xoa", "GiaoVien_in", "GiaoVien_xuat", "GiaoVien_nhap", "GiaoVien_GD_xoa",
+                "GiaoVien_GD_in", "GiaoVien_GD_xuat", "GiaoVien_GD_them", "GiaoVien_GD_sua", "HocVien_them", "HocVien_xoa", "HocVien_in",
+                "HocVien_xuat", "HocVien_nhap", "NhanVien_them", "NhanVien_xoa", "NhanVien_in", "NhanVien_xuat", "NhanVien_nhap",
+                "TT_ThuHocPhi_them", "TT_ThuHocPhi_xoa", "TT_ThuHocPhi_in", "TT_ThuHocPhi_inbl", "TT_ThuLePhiThi_them", "TT_ThuLePhiThi_xoa",
+                "TT_ThuLePhiThi_in", "TT_ThuLePhiThi_inbl", "TT_DSThuHP_xem", "TT_DSThuHP_in", "TT_DSThuHP_xuat", "TT_DSThuLPT_xem",
+                "TT_DSThuLPT_in", "TT_DSThuLPT_xuat", "CL_XemDSLop_xem", "CL_XemDSLop_in", "CL_XemDSLop_xuat", "CL_ChiaLop_in", "CL_ChiaLop_xuat",
+                "LDSH_xem", "LDSH_in", "LDSH_xuat", "LDST_xem", "LDST_in", "LDST_xuat", "HST_NN_them", "HST_NN_in", "HST_NN_xoa", "HST_NN_xuat",
+                "HST_TH_them", "HST_TH_xuat", "HST_TH_in", "HST_TH_xoa", "DiemNN_BangDiem_them", "DiemNN_BangDiem_xoa", "DiemNN_BangDiem_in",
+                "DiemNN_BangDiem_xuat", "DiemNN_InBD_xem", "DiemNN_InBD_in", "DiemNN_InBD_xuat", "DiemTH_BangDiem_them", "DiemTH_BangDiem_xoa",
+                "DiemTH_BangDiem_in", "DiemTH_BangDiem_xuat", "DiemTH_InBD_xem", "DiemTH_InBD_in", "DiemTH_InBD_xuat", "LDSTR_NN_xem", "LDSTR_NN_in",
+                "LDSTR_NN_xuat", "LDSTR_TH_xem", "LDSTR_TH_in", "LDSTR_TH_xuat", "CB_NN_them", "CB_NN_xoa", "CB_NN_in", "CB_NN_xuat", "CB_TH_them",
+                "CB_TH_xoa", "CB_TH_in", "CB_TH_xuat", "XL_them", "XL_xoa", "XL_in", "XL_xuat", "XL_INLH_in", "XL_INLH_xem", "XL_INLH_xuat"};
+        
+        private global::Microsoft.Data.Sqlite.SqliteConnection _connection;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public global::Microsoft.Data.Sqlite.SqliteConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this._connection = TableAdapterBase.CreateConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int Update(string MANHOM, string TENNHOM, string GHICHU, bool? PhanQuyen, bool? SaoLuu, bool? PhucHoi, bool? DuLieuGoc, bool? KhoaHoc_them, bool? KhoaHoc_xoa, bool? KhoaHoc_in, bool? KhoaHoc_xuat, bool? KhoaHoc_nhap, bool? Lop_them, bool? Lop_xoa, bool? Lop_in, bool? Lop_xuat, bool? Lop_nhap, bool? DotThi_them, bool? DotThi_xoa, bool? DotThi_in, bool? DotThi_xuat, bool? DotThi_nhap, bool? GiaoVien_them, bool? GiaoVien_xoa, bool? GiaoVien_in, bool? GiaoVien_xuat, bool? GiaoVien_nhap, bool? GiaoVien_GD_xoa, bool? GiaoVien_GD_in, bool? GiaoVien_GD_xuat, bool? GiaoVien_GD_them, bool? GiaoVien_GD_sua, bool? HocVien_them, bool? HocVien_xoa, bool? HocVien_in, bool? HocVien_xuat, bool? HocVien_nhap, bool? NhanVien_them, bool? NhanVien_xoa, bool? NhanVien_in, bool? NhanVien_xuat, bool? NhanVien_nhap, bool? TT_ThuHocPhi_them, bool? TT_ThuHocPhi_xoa, bool? TT_ThuHocPhi_in, bool? TT_ThuHocPhi_inbl, bool? TT_ThuLePhiThi_them, bool? TT_ThuLePhiThi_xoa, bool? TT_ThuLePhiThi_in, bool? TT_ThuLePhiThi_inbl, bool? TT_DSThuHP_xem, bool? TT_DSThuHP_in, bool? TT_DSThuHP_xuat, bool? TT_DSThuLPT_xem, bool? TT_DSThuLPT_in, bool? TT_DSThuLPT_xuat, bool? CL_XemDSLop_xem, bool? CL_XemDSLop_in, bool? CL_XemDSLop_xuat, bool? CL_ChiaLop_in, bool? CL_ChiaLop_xuat, bool? LDSH_xem, bool? LDSH_in, bool? LDSH_xuat, bool? LDST_xem, bool? LDST_in, bool? LDST_xuat, bool? HST_NN_them, bool? HST_NN_in, bool? HST_NN_xoa, bool? HST_NN_xuat, bool? HST_TH_them, bool? HST_TH_xuat, bool? HST_TH_in, bool? HST_TH_xoa, bool? DiemNN_BangDiem_them, bool? DiemNN_BangDiem_xoa, bool? DiemNN_BangDiem_in, bool? DiemNN_BangDiem_xuat, bool? DiemNN_InBD_xem, bool? DiemNN_InBD_in, bool? DiemNN_InBD_xuat, bool? DiemTH_BangDiem_them, bool? DiemTH_BangDiem_xoa, bool? DiemTH_BangDiem_in, bool? DiemTH_BangDiem_xuat, bool? DiemTH_InBD_xem, bool? DiemTH_InBD_in, bool? DiemTH_InBD_xuat, bool? LDSTR_NN_xem, bool? LDSTR_NN_in, bool? LDSTR_NN_xuat, bool? LDSTR_TH_xem, bool? LDSTR_TH_in, bool? LDSTR_TH_xuat, bool? CB_NN_them, bool? CB_NN_xoa, bool? CB_NN_in, bool? CB_NN_xuat, bool? CB_TH_them, bool? CB_TH_xoa, bool? CB_TH_in, bool? CB_TH_xuat, bool? XL_them, bool? XL_xoa, bool? XL_in, bool? XL_xuat, bool? XL_INLH_in, bool? XL_INLH_xem, bool? XL_INLH_xuat, string Original_MANHOM, string Original_TENNHOM, string Original_GHICHU, bool? Original_PhanQuyen, bool? Original_SaoLuu, bool? Original_PhucHoi, bool? Original_DuLieuGoc, bool? Original_KhoaHoc_them, bool? Original_KhoaHoc_xoa, bool? Original_KhoaHoc_in, bool? Original_KhoaHoc_xuat, bool? Original_KhoaHoc_nhap, bool? Original_Lop_them, bool? Original_Lop_xoa, bool? Original_Lop_in, bool? Original_Lop_xuat, bool? Original_Lop_nhap, bool? Original_DotThi_them, bool? Original_DotThi_xoa, bool? Original_DotThi_in, bool? Original_DotThi_xuat, bool? Original_DotThi_nhap, bool? Original_GiaoVien_them, bool? Original_GiaoVien_xoa, bool? Original_GiaoVien_in, bool? Original_GiaoVien_xuat, bool? Original_GiaoVien_nhap, bool? Original_GiaoVien_GD_xoa, bool? Original_GiaoVien_GD_in, bool? Original_GiaoVien_GD_xuat, bool? Original_GiaoVien_GD_them, bool? Original_GiaoVien_GD_sua, bool? Original_HocVien_them, bool? Original_HocVien_xoa, bool? Original_HocVien_in, bool? Original_HocVien_xuat, bool? Original_HocVien_nhap, bool? Original_NhanVien_them, bool? Original_NhanVien_xoa, bool? Original_NhanVien_in, bool? Original_NhanVien_xuat, bool? Original_NhanVien_nhap, bool? Original_TT_ThuHocPhi_them, bool? Original_TT_ThuHocPhi_xoa, bool? Original_TT_ThuHocPhi_in, bool? Original_TT_ThuHocPhi_inbl, bool? Original_TT_ThuLePhiThi_them, bool? Original_TT_ThuLePhiThi_xoa, bool? Original_TT_ThuLePhiThi_in, bool? Original_TT_ThuLePhiThi_inbl, bool? Original_TT_DSThuHP_xem, bool? Original_TT_DSThuHP_in, bool? Original_TT_DSThuHP_xuat, bool? Original_TT_DSThuLPT_xem, bool? Original_TT_DSThuLPT_in, bool? Original_TT_DSThuLPT_xuat, bool? Original_CL_XemDSLop_xem, bool? Original_CL_XemDSLop_in, bool? Original_CL_XemDSLop_xuat, bool? Original_CL_ChiaLop_in, bool? Original_CL_ChiaLop_xuat, bool? Original_LDSH_xem, bool? Original_LDSH_in, bool? Original_LDSH_xuat, bool? Original_LDST_xem, bool? Original_LDST_in, bool? Original_LDST_xuat, bool? Original_HST_NN_them, bool? Original_HST_NN_in, bool? Original_HST_NN_xoa, bool? Original_HST_NN_xuat, bool? Original_HST_TH_them, bool? Original_HST_TH_xuat, bool? Original_HST_TH_in, bool? Original_HST_TH_xoa, bool? Original_DiemNN_BangDiem_them, bool? Original_DiemNN_BangDiem_xoa, bool? Original_DiemNN_BangDiem_in, bool? Original_DiemNN_BangDiem_xuat, bool? Original_DiemNN_InBD_xem, bool? Original_DiemNN_InBD_in, bool? Original_DiemNN_InBD_xuat, bool? Original_DiemTH_BangDiem_them, bool? Original_DiemTH_BangDiem_xoa, bool? Original_DiemTH_BangDiem_in, bool? Original_DiemTH_BangDiem_xuat, bool? Original_DiemTH_InBD_xem, bool? Original_DiemTH_InBD_in, bool? Original_DiemTH_InBD_xuat, bool? Original_LDSTR_NN_xem, bool? Original_LDSTR_NN_in, bool? Original_LDSTR_NN_xuat, bool? Original_LDSTR_TH_xem, bool? Original_LDSTR_TH_in, bool? Original_LDSTR_TH_xuat, bool? Original_CB_NN_them, bool? Original_CB_NN_xoa, bool? Original_CB_NN_in, bool? Original_CB_NN_xuat, bool? Original_CB_TH_them, bool? Original_CB_TH_xoa, bool? Original_CB_TH_in, bool? Original_CB_TH_xuat, bool? Original_XL_them, bool? Original_XL_xoa, bool? Original_XL_in, bool? Original_XL_xuat, bool? Original_XL_INLH_in, bool? Original_XL_INLH_xem, bool? Original_XL_INLH_xuat) {
+            return TableAdapterBase.Update(this.Connection, "NNTH_NHOMNGUOIDUNG", NNTH_NHOMNGUOIDUNGTableAdapter._columns, new object[] {
+                        MANHOM, TENNHOM, GHICHU, PhanQuyen, SaoLuu, PhucHoi, DuLieuGoc, KhoaHoc_them, KhoaHoc_xoa, KhoaHoc_in, KhoaHoc_xuat,
+                        KhoaHoc_nhap, Lop_them, Lop_xoa, Lop_in, Lop_xuat, Lop_nhap, DotThi_them, DotThi_xoa, DotThi_in, DotThi_xuat, DotThi_nhap,
+                        GiaoVien_them, GiaoVien_xoa, GiaoVien_in, GiaoVien_xuat, GiaoVien_nhap, GiaoVien_GD_xoa, GiaoVien_GD_in, GiaoVien_GD_xuat,
+                        GiaoVien_GD_them, GiaoVien_GD_sua, HocVien_them, HocVien_xoa, HocVien_in, HocVien_xuat, HocVien_nhap, NhanVien_them,
+                        NhanVien_xoa, NhanVien_in, NhanVien_xuat, NhanVien_nhap, TT_ThuHocPhi_them, TT_ThuHocPhi_xoa, TT_ThuHocPhi_in,
+                        TT_ThuHocPhi_inbl, TT_ThuLePhiThi_them, TT_ThuLePhiThi_xoa, TT_ThuLePhiThi_in, TT_ThuLePhiThi_inbl, TT_DSThuHP_xem,
+                        TT_DSThuHP_in, TT_DSThuHP_xuat, TT_DSThuLPT_xem, TT_DSThuLPT_in, TT_DSThuLPT_xuat, CL_XemDSLop_xem, CL_XemDSLop_in,
+                        CL_XemDSLop_xuat, CL_ChiaLop_in, CL_ChiaLop_xuat, LDSH_xem, LDSH_in, LDSH_xuat, LDST_xem, LDST_in, LDST_xuat, HST_NN_them,
+                        HST_NN_in, HST_NN_xoa, HST_NN_xuat, HST_TH_them, HST_TH_xuat, HST_TH_in, HST_TH_xoa, DiemNN_BangDiem_them,
+                        DiemNN_BangDiem_xoa, DiemNN_BangDiem_in, DiemNN_BangDiem_xuat, DiemNN_InBD_xem, DiemNN_InBD_in, DiemNN_InBD_xuat,
+                        DiemTH_BangDiem_them, DiemTH_BangDiem_xoa, DiemTH_BangDiem_in, DiemTH_BangDiem_xuat, DiemTH_InBD_xem, DiemTH_InBD_in,
+                        DiemTH_InBD_xuat, LDSTR_NN_xem, LDSTR_NN_in, LDSTR_NN_xuat, LDSTR_TH_xem, LDSTR_TH_in, LDSTR_TH_xuat, CB_NN_them, CB_NN_xoa,
+                        CB_NN_in, CB_NN_xuat, CB_TH_them, CB_TH_xoa, CB_TH_in, CB_TH_xuat, XL_them, XL_xoa, XL_in, XL_xuat, XL_INLH_in, XL_INLH_xem,
+                        XL_INLH_xuat, Original_MANHOM, Original_TENNHOM, Original_GHICHU, Original_PhanQuyen, Original_SaoLuu, Original_PhucHoi,
+                        Original_DuLieuGoc, Original_KhoaHoc_them, Original_KhoaHoc_xoa, Original_KhoaHoc_in, Original_KhoaHoc_xuat,
+                        Original_KhoaHoc_nhap, Original_Lop_them, Original_Lop_xoa, Original_Lop_in, Original_Lop_xuat, Original_Lop_nhap,
+                        Original_DotThi_them, Original_DotThi_xoa, Original_DotThi_in, Original_DotThi_xuat, Original_DotThi_nhap,
+                        Original_GiaoVien_them, Original_GiaoVien_xoa, Original_GiaoVien_in, Original_GiaoVien_xuat, Original_GiaoVien_nhap,
+                        Original_GiaoVien_GD_xoa, Original_GiaoVien_GD_in, Original_GiaoVien_GD_xuat, Original_GiaoVien_GD_them,
+                        Original_GiaoVien_GD_sua, Original_HocVien_them, Original_HocVien_xoa, Original_HocVien_in, Original_HocVien_xuat,
+                        Original_HocVien_nhap, Original_NhanVien_them, Original_NhanVien_xoa, Original_NhanVien_in, Original_NhanVien_xuat,
+                        Original_NhanVien_nhap, Original_TT_ThuHocPhi_them, Original_TT_ThuHocPhi_xoa, Original_TT_ThuHocPhi_in,
+                        Original_TT_ThuHocPhi_inbl, Original_TT_ThuLePhiThi_them, Original_TT_ThuLePhiThi_xoa, Original_TT_ThuLePhiThi_in,
+                        Original_TT_ThuLePhiThi_inbl, Original_TT_DSThuHP_xem, Original_TT_DSThuHP_in, Original_TT_DSThuHP_xuat,
+                        Original_TT_DSThuLPT_xem, Original_TT_DSThuLPT_in, Original_TT_DSThuLPT_xuat, Original_CL_XemDSLop_xem,
+                        Original_CL_XemDSLop_in, Original_CL_XemDSLop_xuat, Original_CL_ChiaLop_in, Original_CL_ChiaLop_xuat, Original_LDSH_xem,
+                        Original_LDSH_in, Original_LDSH_xuat, Original_LDST_xem, Original_LDST_in, Original_LDST_xuat, Original_HST_NN_them,
+                        Original_HST_NN_in, Original_HST_NN_xoa, Original_HST_NN_xuat, Original_HST_TH_them, Original_HST_TH_xuat,
+                        Original_HST_TH_in, Original_HST_TH_xoa, Original_DiemNN_BangDiem_them, Original_DiemNN_BangDiem_xoa,
+                        Original_DiemNN_BangDiem_in, Original_DiemNN_BangDiem_xuat, Original_DiemNN_InBD_xem, Original_DiemNN_InBD_in,
+                        Original_DiemNN_InBD_xuat, Original_DiemTH_BangDiem_them, Original_DiemTH_BangDiem_xoa, Original_DiemTH_BangDiem_in,
+                        Original_DiemTH_BangDiem_xuat, Original_DiemTH_InBD_xem, Original_DiemTH_InBD_in, Original_DiemTH_InBD_xuat,
+                        Original_LDSTR_NN_xem, Original_LDSTR_NN_in, Original_LDSTR_NN_xuat, Original_LDSTR_TH_xem, Original_LDSTR_TH_in,
+                        Original_LDSTR_TH_xuat, Original_CB_NN_them, Original_CB_NN_xoa, Original_CB_NN_in, Original_CB_NN_xuat, Original_CB_TH_them,
+                        Original_CB_TH_xoa, Original_CB_TH_in, Original_CB_TH_xuat, Original_XL_them, Original_XL_xoa, Original_XL_in,
+                        Original_XL_xuat, Original_XL_INLH_in, Original_XL_INLH_xem, Original_XL_INLH_xuat});
+        }
+        
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]

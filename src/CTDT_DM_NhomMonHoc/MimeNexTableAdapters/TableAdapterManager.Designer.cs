@@ -19,6 +19,170 @@ namespace CTDT_DM_NhomMonHoc.MimeNexTableAdapters {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapterManager")]
     public partial class TableAdapterManager : global::System.ComponentModel.Component {
         
+        private BacDaoTaoTableAdapter _bacDaoTaoTableAdapter;
+        
+        private BangLuongNhanVienTableAdapter _bangLuongNhanVienTableAdapter;
+        
+        private BaoHiemTableAdapter _baoHiemTableAdapter;
+        
+        private ChamCongTableAdapter _chamCongTableAdapter;
+        
+        private ChinhTriTableAdapter _chinhTriTableAdapter;
+        
+        private ChiTietBangDiemTableAdapter _chiTietBangDiemTableAdapter;
+        
+        private ChiTietBaoHiemTableAdapter _chiTietBaoHiemTableAdapter;
+        
+        private ChiTietCongDoanTableAdapter _chiTietCongDoanTableAdapter;
+        
+        private ChiTietHopDongTableAdapter _chiTietHopDongTableAdapter;
+        
+        private ChiTietKhenThuongTableAdapter _chiTietKhenThuongTableAdapter;
+        
+        private ChiTietPhuCapTableAdapter _chiTietPhuCapTableAdapter;
+        
+        private ChucVuTableAdapter _chucVuTableAdapter;
+        
+        private CongDoanTableAdapter _congDoanTableAdapter;
+        
+        private CTBHSVTableAdapter _cTBHSVTableAdapter;
+        
+        private CTCTDTTableAdapter _cTCTDTTableAdapter;
+        
+        private CTDTTableAdapter _cTDTTableAdapter;
+        
+        private CTHocKyTableAdapter _cTHocKyTableAdapter;
+        
+        private CTLHTableAdapter _cTLHTableAdapter;
+        
+        private DangKyTinChiTableAdapter _dangKyTinChiTableAdapter;
+        
+        private DanTocTableAdapter _danTocTableAdapter;
+        
+        private DiemTableAdapter _diemTableAdapter;
+        
+        private GiangTableAdapter _giangTableAdapter;
+        
+        private HocKyTableAdapter _hocKyTableAdapter;
+        
+        private HocViTableAdapter _hocViTableAdapter;
+        
+        private HopDongTableAdapter _hopDongTableAdapter;
+        
+        private KhenThuongTableAdapter _khenThuongTableAdapter;
+        
+        private LoaiHinhDaoTaoTableAdapter _loaiHinhDaoTaoTableAdapter;
+        
+        private LoaiMonHocTableAdapter _loaiMonHocTableAdapter;
+        
+        private LoaiNhanVienTableAdapter _loaiNhanVienTableAdapter;
+        
+        private LopTableAdapter _lopTableAdapter;
+        
+        private LopHocTableAdapter _lopHocTableAdapter;
+        
+        private LuongGiangVienTableAdapter _luongGiangVienTableAdapter;
+        
+        private MonHocTableAdapter _monHocTableAdapter;
+        
+        private MonTuongDuongTableAdapter _monTuongDuongTableAdapter;
+        
+        private NganhTableAdapter _nganhTableAdapter;
+        
+        private NhanVienTableAdapter _nhanVienTableAdapter;
+        
+        private NhatKyTableAdapter _nhatKyTableAdapter;
+        
+        private NhomMonTableAdapter _nhomMonTableAdapter;
+        
+        private NhomNguoiDungTableAdapter _nhomNguoiDungTableAdapter;
+        
+        private NNTH_BIENLAITHITableAdapter _nNTH_BIENLAITHITableAdapter;
+        
+        private NNTH_BLAIHOCTableAdapter _nNTH_BLAIHOCTableAdapter;
+        
+        private NNTH_BUOIHOCTableAdapter _nNTH_BUOIHOCTableAdapter;
+        
+        private NNTH_CAPBANGNNTableAdapter _nNTH_CAPBANGNNTableAdapter;
+        
+        private NNTH_CAPBANGTHTableAdapter _nNTH_CAPBANGTHTableAdapter;
+        
+        private NNTH_CHITIETGVTableAdapter _nNTH_CHITIETGVTableAdapter;
+        
+        private NNTH_CHITIETKHOAHOCTableAdapter _nNTH_CHITIETKHOAHOCTableAdapter;
+        
+        private NNTH_CHITIETLOPTableAdapter _nNTH_CHITIETLOPTableAdapter;
+        
+        private NNTH_CHUNGCHITableAdapter _nNTH_CHUNGCHITableAdapter;
+        
+        private NNTH_CHUONGTRINHHOCTableAdapter _nNTH_CHUONGTRINHHOCTableAdapter;
+        
+        private NNTH_DIEMNNTableAdapter _nNTH_DIEMNNTableAdapter;
+        
+        private NNTH_DIEMTHTableAdapter _nNTH_DIEMTHTableAdapter;
+        
+        private NNTH_DOTTHITableAdapter _nNTH_DOTTHITableAdapter;
+        
+        private NNTH_GIAOVIENTableAdapter _nNTH_GIAOVIENTableAdapter;
+        
+        private NNTH_HOCVIENTableAdapter _nNTH_HOCVIENTableAdapter;
+        
+        private NNTH_HOSONNTableAdapter _nNTH_HOSONNTableAdapter;
+        
+        private NNTH_HOSOTHTableAdapter _nNTH_HOSOTHTableAdapter;
+        
+        private NNTH_KHOAHOCTableAdapter _nNTH_KHOAHOCTableAdapter;
+        
+        private NNTH_LICHHOCTableAdapter _nNTH_LICHHOCTableAdapter;
+        
+        private NNTH_LOAIPHONGTableAdapter _nNTH_LOAIPHONGTableAdapter;
+        
+        private NNTH_LOPHOCTableAdapter _nNTH_LOPHOCTableAdapter;
+        
+        private NNTH_NHOMNGUOIDUNGTableAdapter _nNTH_NHOMNGUOIDUNGTableAdapter;
+        
+        private NNTH_TAIKHOANTableAdapter _nNTH_TAIKHOANTableAdapter;
+        
+        private P1TableAdapter _p1TableAdapter;
+        
+        private P2TableAdapter _p2TableAdapter;
+        
+        private PhongTableAdapter _phongTableAdapter;
+        
+        private PhongBanTableAdapter _phongBanTableAdapter;
+        
+        private PHONGHOCTableAdapter _pHONGHOCTableAdapter;
+        
+        private PhuCapTableAdapter _phuCapTableAdapter;
+        
+        private PhuCapChucVuTableAdapter _phuCapChucVuTableAdapter;
+        
+        private PhuTrachTableAdapter _phuTrachTableAdapter;
+        
+        private QuanHuyenTableAdapter _quanHuyenTableAdapter;
+        
+        private QuocGiaTableAdapter _quocGiaTableAdapter;
+        
+        private SinhVienTableAdapter _sinhVienTableAdapter;
+        
+        private TaiKhoanTableAdapter _taiKhoanTableAdapter;
+        
+        private TangCaTableAdapter _tangCaTableAdapter;
+        
+        private ThoiGianGVTableAdapter _thoiGianGVTableAdapter;
+        
+        private ThoiGianPhongTableAdapter _thoiGianPhongTableAdapter;
+        
+        private TinhThanhTableAdapter _tinhThanhTableAdapter;
+        
+        private TonGiaoTableAdapter _tonGiaoTableAdapter;
+        
+        private TrinhDoHocVanTableAdapter _trinhDoHocVanTableAdapter;
+        
+        private bool _backupDataSetBeforeUpdate;
+        
+        private global::System.Data.IDbConnection _connection;
+        
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool BackupDataSetBeforeUpdate {
