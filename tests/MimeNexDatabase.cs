@@ -35,7 +35,7 @@ namespace CTDT_DM_NhomMonHoc.Tests {
             return command.ExecuteScalar();
         }
 
-        // Calls the adapter's first-commit Update overload (the one without the new key), passing each value by
+        // Calls the adapter's short Update overload (the one without the new key), passing each value by
         // its parameter's name and null for every parameter not named.
         public static int Update(object adapter, Dictionary<string, object> values) {
             var update = adapter.GetType().GetMethods().Where(m => m.Name == "Update").OrderBy(m => m.GetParameters().Length).First();
